@@ -14,7 +14,7 @@ namespace Com.Solvevo.Impl.Sdk {
 		/// Java method named in its Register attribute, and the instance keeps no managed fields of
 		/// its own.
 		/// </summary>
-		public virtual global::System.Collections.Generic.IList<string> AdUnitIds
+		public virtual unsafe global::System.Collections.Generic.IList<string> AdUnitIds
 		{
 			// The third Register argument names the static handler below. The runtime looks it up
 			// by name when a managed subclass overrides this getter, so renaming either side
@@ -29,7 +29,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual bool IsExceptionHandlerEnabled
+		public virtual unsafe bool IsExceptionHandlerEnabled
 		{
 			[global::Android.Runtime.Register ("isExceptionHandlerEnabled", "()Z", "GetIsExceptionHandlerEnabledHandler")]
 			get {
@@ -38,7 +38,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual string MediationProvider
+		public virtual unsafe string MediationProvider
 		{
 			[global::Android.Runtime.Register ("getMediationProvider", "()Ljava/lang/String;", "GetGetMediationProviderHandler")]
 			get {
@@ -48,7 +48,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual string PluginVersion
+		public virtual unsafe string PluginVersion
 		{
 			[global::Android.Runtime.Register ("getPluginVersion", "()Ljava/lang/String;", "GetGetPluginVersionHandler")]
 			get {
@@ -56,7 +56,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual string SdkKey
+		public virtual unsafe string SdkKey
 		{
 			[global::Android.Runtime.Register ("getSdkKey", "()Ljava/lang/String;", "GetGetSdkKeyHandler")]
 			get {
@@ -64,7 +64,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual global::Com.Solvevo.Sdk.SolveVoSdkSettings Settings
+		public virtual unsafe global::Com.Solvevo.Sdk.SolveVoSdkSettings Settings
 		{
 			[global::Android.Runtime.Register ("getSettings", "()Lcom/solvevo/sdk/SolveVoSdkSettings;", "GetGetSettingsHandler")]
 			get {
@@ -74,7 +74,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual global::Com.Solvevo.Sdk.ISolveVoTargetingData TargetingData
+		public virtual unsafe global::Com.Solvevo.Sdk.ISolveVoTargetingData TargetingData
 		{
 			[global::Android.Runtime.Register ("getTargetingData", "()Lcom/solvevo/sdk/SolveVoTargetingData;", "GetGetTargetingDataHandler")]
 			get {
@@ -84,7 +84,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual global::System.Collections.Generic.IList<string> TestDeviceAdvertisingIds
+		public virtual unsafe global::System.Collections.Generic.IList<string> TestDeviceAdvertisingIds
 		{
 			[global::Android.Runtime.Register ("getTestDeviceAdvertisingIds", "()Ljava/util/List;", "GetGetTestDeviceAdvertisingIdsHandler")]
 			get {
@@ -92,7 +92,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			}
 		}
 
-		public virtual global::Com.Solvevo.Sdk.SolveVoUserSegment UserSegment
+		public virtual unsafe global::Com.Solvevo.Sdk.SolveVoUserSegment UserSegment
 		{
 			[global::Android.Runtime.Register ("getUserSegment", "()Lcom/solvevo/sdk/SolveVoUserSegment;", "GetGetUserSegmentHandler")]
 			get {
@@ -312,7 +312,7 @@ namespace Com.Solvevo.Impl.Sdk {
 			/// target the $BuilderImpl Java class. Each setter returns the builder that Java hands
 			/// back, which allows calls to be chained.
 			/// </summary>
-			public virtual global::System.Collections.Generic.IList<string> AdUnitIds
+			public virtual unsafe global::System.Collections.Generic.IList<string> AdUnitIds
 			{
 				[global::Android.Runtime.Register ("getAdUnitIds", "()Ljava/util/List;", "GetGetAdUnitIdsHandler")]
 				get {
@@ -320,7 +320,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual bool IsExceptionHandlerEnabled
+			public virtual unsafe bool IsExceptionHandlerEnabled
 			{
 				[global::Android.Runtime.Register ("isExceptionHandlerEnabled", "()Z", "GetIsExceptionHandlerEnabledHandler")]
 				get {
@@ -328,7 +328,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual string MediationProvider
+			public virtual unsafe string MediationProvider
 			{
 				[global::Android.Runtime.Register ("getMediationProvider", "()Ljava/lang/String;", "GetGetMediationProviderHandler")]
 				get {
@@ -336,7 +336,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual string PluginVersion
+			public virtual unsafe string PluginVersion
 			{
 				[global::Android.Runtime.Register ("getPluginVersion", "()Ljava/lang/String;", "GetGetPluginVersionHandler")]
 				get {
@@ -344,7 +344,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual string SdkKey
+			public virtual unsafe string SdkKey
 			{
 				[global::Android.Runtime.Register ("getSdkKey", "()Ljava/lang/String;", "GetGetSdkKeyHandler")]
 				get {
@@ -352,7 +352,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual global::Com.Solvevo.Sdk.SolveVoSdkSettings Settings
+			public virtual unsafe global::Com.Solvevo.Sdk.SolveVoSdkSettings Settings
 			{
 				[global::Android.Runtime.Register ("getSettings", "()Lcom/solvevo/sdk/SolveVoSdkSettings;", "GetGetSettingsHandler")]
 				get {
@@ -360,7 +360,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual global::Com.Solvevo.Sdk.ISolveVoTargetingData TargetingData
+			public virtual unsafe global::Com.Solvevo.Sdk.ISolveVoTargetingData TargetingData
 			{
 				[global::Android.Runtime.Register ("getTargetingData", "()Lcom/solvevo/sdk/SolveVoTargetingData;", "GetGetTargetingDataHandler")]
 				get {
@@ -368,7 +368,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual global::System.Collections.Generic.IList<string> TestDeviceAdvertisingIds
+			public virtual unsafe global::System.Collections.Generic.IList<string> TestDeviceAdvertisingIds
 			{
 				[global::Android.Runtime.Register ("getTestDeviceAdvertisingIds", "()Ljava/util/List;", "GetGetTestDeviceAdvertisingIdsHandler")]
 				get {
@@ -376,7 +376,7 @@ namespace Com.Solvevo.Impl.Sdk {
 				}
 			}
 
-			public virtual global::Com.Solvevo.Sdk.SolveVoUserSegment UserSegment
+			public virtual unsafe global::Com.Solvevo.Sdk.SolveVoUserSegment UserSegment
 			{
 				[global::Android.Runtime.Register ("getUserSegment", "()Lcom/solvevo/sdk/SolveVoUserSegment;", "GetGetUserSegmentHandler")]
 				get {
