@@ -11,3 +11,5 @@ internal delegate void _JniMarshal_PPZ_V (nint jnienv, nint klass, bool p0);
 internal delegate nint _JniMarshal_PPZ_L (nint jnienv, nint klass, bool p0);
 internal delegate int _JniMarshal_PP_I (nint jnienv, nint klass);
 internal delegate void _JniMarshal_PPLL_V (nint jnienv, nint klass, nint p0, nint p1);
+internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+internal delegate void _JniMarshal_PPLLL_V (nint jnienv, nint klass, nint p0, nint p1, nint p2);
