@@ -32,7 +32,7 @@ namespace Com.Solvevo.Sdk {
 
 		IntPtr class_ref;
 
-		public static global::Com.Solvevo.Sdk.ISolveVoTargetingData? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Solvevo.Sdk.ISolveVoTargetingData? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData> (handle, transfer);
 		}

@@ -32,7 +32,7 @@ namespace Com.Solvevo.Mediation.Adapter {
 
 		IntPtr class_ref;
 
-		public static global::Com.Solvevo.Mediation.Adapter.IMaxAdapter? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Solvevo.Mediation.Adapter.IMaxAdapter? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Mediation.Adapter.IMaxAdapter> (handle, transfer);
 		}
