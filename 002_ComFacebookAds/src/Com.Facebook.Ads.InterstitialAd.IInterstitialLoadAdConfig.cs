@@ -6,6 +6,11 @@ namespace Com.Facebook.Ads
 {
 	public partial class InterstitialAd
 	{
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='InterstitialAd.InterstitialLoadAdConfig']"
+		[Register ("com/facebook/ads/InterstitialAd$InterstitialLoadAdConfig", "", "Com.Facebook.Ads.InterstitialAd/IInterstitialLoadAdConfigInvoker")]
+		public partial interface IInterstitialLoadAdConfig : global::Com.Facebook.Ads.IAd.ILoadAdConfig, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		}
+
 		[global::Android.Runtime.Register ("com/facebook/ads/InterstitialAd$InterstitialLoadAdConfig", DoNotGenerateAcw=true)]
 		internal partial class IInterstitialLoadAdConfigInvoker : global::Java.Lang.Object, IInterstitialLoadAdConfig {
 

@@ -6,6 +6,11 @@ namespace Com.Facebook.Ads
 {
 	public partial class InterstitialAd
 	{
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='InterstitialAd.InterstitialShowAdConfig']"
+		[Register ("com/facebook/ads/InterstitialAd$InterstitialShowAdConfig", "", "Com.Facebook.Ads.InterstitialAd/IInterstitialShowAdConfigInvoker")]
+		public partial interface IInterstitialShowAdConfig : global::Com.Facebook.Ads.IFullScreenAd.IShowAdConfig, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+		}
+
 		[global::Android.Runtime.Register ("com/facebook/ads/InterstitialAd$InterstitialShowAdConfig", DoNotGenerateAcw=true)]
 		internal partial class IInterstitialShowAdConfigInvoker : global::Java.Lang.Object, IInterstitialShowAdConfig {
 

@@ -464,7 +464,7 @@ namespace Com.Facebook.Ads {
 		/// The base constructor is given a zero handle, so the Java peer is created below unless a
 		/// handle has already been assigned, as happens when Java constructs the object first.
 		/// </summary>
-		public IMediaViewListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe IMediaViewListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a handle is already set, the method returns early and sender is never stored,
 			// so events then report a null sender.

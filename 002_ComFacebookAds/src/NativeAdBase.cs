@@ -2075,6 +2075,11 @@ namespace Com.Facebook.Ads
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='NativeAdBase.NativeLoadAdConfig']"
+		[Register ("com/facebook/ads/NativeAdBase$NativeLoadAdConfig", "", "Com.Facebook.Ads.NativeAdBase/INativeLoadAdConfigInvoker")]
+		public interface INativeLoadAdConfig : global::Com.Facebook.Ads.IAd.ILoadAdConfig, global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='NativeAdBase.NativeLoadAdConfig']"
 		[Register ("com/facebook/ads/NativeAdBase$NativeLoadAdConfig", DoNotGenerateAcw=true)]
 		internal class INativeLoadAdConfigInvoker : global::Java.Lang.Object, INativeLoadAdConfig {
 			/// <summary>

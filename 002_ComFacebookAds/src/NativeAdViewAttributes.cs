@@ -51,7 +51,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getAutoplay
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual bool Autoplay {
+	public virtual unsafe bool Autoplay {
 		// The third argument names the static method that supplies the callback delegate. Renaming
 		// that method without changing this string breaks Java calls into managed overrides.
 		[global::Android.Runtime.Register ("getAutoplay", "()Z", "GetGetAutoplayHandler")]
@@ -90,7 +90,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getAutoplayOnMobile
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual bool AutoplayOnMobile {
+	public virtual unsafe bool AutoplayOnMobile {
 		[global::Android.Runtime.Register ("getAutoplayOnMobile", "()Z", "GetGetAutoplayOnMobileHandler")]
 		get {
 			const string __id = "getAutoplayOnMobile.()Z";
@@ -124,7 +124,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getBackgroundColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int BackgroundColor {
+	public virtual unsafe int BackgroundColor {
 		[global::Android.Runtime.Register ("getBackgroundColor", "()I", "GetGetBackgroundColorHandler")]
 		get {
 			const string __id = "getBackgroundColor.()I";
@@ -160,7 +160,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getButtonBorderColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int ButtonBorderColor {
+	public virtual unsafe int ButtonBorderColor {
 		[global::Android.Runtime.Register ("getButtonBorderColor", "()I", "GetGetButtonBorderColorHandler")]
 		get {
 			const string __id = "getButtonBorderColor.()I";
@@ -194,7 +194,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getButtonColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int ButtonColor {
+	public virtual unsafe int ButtonColor {
 		[global::Android.Runtime.Register ("getButtonColor", "()I", "GetGetButtonColorHandler")]
 		get {
 			const string __id = "getButtonColor.()I";
@@ -228,7 +228,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getButtonTextColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int ButtonTextColor {
+	public virtual unsafe int ButtonTextColor {
 		[global::Android.Runtime.Register ("getButtonTextColor", "()I", "GetGetButtonTextColorHandler")]
 		get {
 			const string __id = "getButtonTextColor.()I";
@@ -262,7 +262,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getDescriptionTextColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int DescriptionTextColor {
+	public virtual unsafe int DescriptionTextColor {
 		[global::Android.Runtime.Register ("getDescriptionTextColor", "()I", "GetGetDescriptionTextColorHandler")]
 		get {
 			const string __id = "getDescriptionTextColor.()I";
@@ -296,7 +296,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getDescriptionTextSize
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int DescriptionTextSize {
+	public virtual unsafe int DescriptionTextSize {
 		[global::Android.Runtime.Register ("getDescriptionTextSize", "()I", "GetGetDescriptionTextSizeHandler")]
 		get {
 			const string __id = "getDescriptionTextSize.()I";
@@ -370,7 +370,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getTitleTextColor
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int TitleTextColor {
+	public virtual unsafe int TitleTextColor {
 		[global::Android.Runtime.Register ("getTitleTextColor", "()I", "GetGetTitleTextColorHandler")]
 		get {
 			const string __id = "getTitleTextColor.()I";
@@ -404,7 +404,7 @@ public class NativeAdViewAttributes : global::Java.Lang.Object
 	/// getTitleTextSize
 	/// </java-name>
 	[Obsolete ("deprecated")]
-	public virtual int TitleTextSize {
+	public virtual unsafe int TitleTextSize {
 		[global::Android.Runtime.Register ("getTitleTextSize", "()I", "GetGetTitleTextSizeHandler")]
 		get {
 			const string __id = "getTitleTextSize.()I";

@@ -119,7 +119,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 	/// </summary>
 	/// <java-name>com/facebook/ads/internal/api/AdViewApi</java-name>
 	[global::Android.Runtime.Register ("com/facebook/ads/internal/api/AdViewApi", "", "Com.Facebook.Ads.Internal.Api.IAdViewApiInvoker")]
-	public interface IAdViewApi : global::Com.Facebook.Ads.Internal.Api.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Facebook.Ads.Internal.Api.IAdViewParentApi
+	public interface IAdViewApi : global::Com.Facebook.Ads.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Facebook.Ads.Internal.Api.IAdViewParentApi
 	{
 
 		/// <java-name>
@@ -466,7 +466,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 	/// </summary>
 	/// <java-name>com/facebook/ads/internal/api/InterstitialAdApi</java-name>
 	[global::Android.Runtime.Register ("com/facebook/ads/internal/api/InterstitialAdApi", "", "Com.Facebook.Ads.Internal.Api.IInterstitialAdApiInvoker")]
-	public interface IInterstitialAdApi : global::Com.Facebook.Ads.Internal.Api.IFullScreenAd, global::Com.Facebook.Ads.Internal.Api.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+	public interface IInterstitialAdApi : global::Com.Facebook.Ads.IFullScreenAd, global::Com.Facebook.Ads.IAd, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
 		/// <java-name>

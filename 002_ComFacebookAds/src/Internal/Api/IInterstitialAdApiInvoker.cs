@@ -76,12 +76,12 @@ internal class IInterstitialAdApiInvoker : global::Java.Lang.Object, IInterstiti
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
-	global::Com.Facebook.Ads.IAdLoadConfigBuilder global::Com.Facebook.Ads.IFullScreenAd.BuildLoadAdConfig ()
+	global::Com.Facebook.Ads.IAd.ILoadConfigBuilder global::Com.Facebook.Ads.IFullScreenAd.BuildLoadAdConfig ()
 	{
 		return BuildLoadAdConfig ();
 	}
 
-	global::Com.Facebook.Ads.IFullScreenAdShowConfigBuilder global::Com.Facebook.Ads.IFullScreenAd.BuildShowAdConfig ()
+	global::Com.Facebook.Ads.IFullScreenAd.IShowConfigBuilder global::Com.Facebook.Ads.IFullScreenAd.BuildShowAdConfig ()
 	{
 		return BuildShowAdConfig ();
 	}

@@ -37,7 +37,7 @@ public class DexLoadErrorReporter : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public DexLoadErrorReporter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe DexLoadErrorReporter () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
 			return;

@@ -41,7 +41,7 @@ public class DynamicLoaderFactory : global::Java.Lang.Object {
 	}
 
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public DynamicLoaderFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe DynamicLoaderFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
 			return;
