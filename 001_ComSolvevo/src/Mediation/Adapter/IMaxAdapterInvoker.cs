@@ -135,13 +135,13 @@ namespace Com.Solvevo.Mediation.Adapter {
 			}
 		}
 
-		static Delegate? cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
+		static Delegate? cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
 #pragma warning disable 0169
 		static Delegate GetInitialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_Handler ()
 		{
-			if (cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ == null)
-				cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_Initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_);
-			return cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
+			if (cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ == null)
+				cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_Initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_);
+			return cb_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
 		}
 
 		static void n_Initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
@@ -154,16 +154,16 @@ namespace Com.Solvevo.Mediation.Adapter {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
+		IntPtr id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_;
 		public unsafe void Initialize (global::Com.Solvevo.Mediation.Adapter.Parameters.IMaxAdapterInitializationParameters p0, global::Android.App.Activity p1, global::Com.Solvevo.Mediation.Adapter.IMaxAdapter.IOnCompletionListener p2)
 		{
-			if (id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ == IntPtr.Zero)
-				id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ = JNIEnv.GetMethodID (class_ref, "initialize", "(Lcom/solvevo/mediation/adapter/parameters/MaxAdapterInitializationParameters;Landroid/app/Activity;Lcom/solvevo/mediation/adapter/MaxAdapter$OnCompletionListener;)V");
+			if (id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ == IntPtr.Zero)
+				id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_ = JNIEnv.GetMethodID (class_ref, "initialize", "(Lcom/solvevo/mediation/adapter/parameters/MaxAdapterInitializationParameters;Landroid/app/Activity;Lcom/solvevo/mediation/adapter/MaxAdapter$OnCompletionListener;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters__Landroid_app_Activity__Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize_Lcom_solvevo_mediation_adapter_parameters_MaxAdapterInitializationParameters_Landroid_app_Activity_Lcom_solvevo_mediation_adapter_MaxAdapter_OnCompletionListener_, __args);
 		}
 
 		static Delegate? cb_onDestroy;
