@@ -194,19 +194,12 @@ namespace StandIn
 		public static object? Invoke (JObject? self, JClass? start, string id, params object? [] args)
 		{
 			var c = start ?? self?.Class ?? throw Throw ("java/lang/NullPointerException", $"Attempt to invoke '{id}' on a null object reference");
-			if (self == null && start == null)
-				throw Throw ("java/lang/NullPointerException", id);
 			var m = c.Find (id) ?? throw Throw ("java/lang/NoSuchMethodError", $"no method '{id}' in class {c.Name}");
 			return m.Invoke (self, args);
 		}
 
 		/// <summary>A virtual call, as the stand-in's own Java code makes it.</summary>
-		public static object? Call (JObject? self, string id, params object? [] args)
-		{
-			if (self == null)
-				throw Throw ("java/lang/NullPointerException", $"Attempt to invoke '{id}' on a null object reference");
-			return Invoke (self, null, id, args);
-		}
+		public static object? Call (JObject? self, string id, params object? [] args) => Invoke (self, null, id, args);
 
 		/// <summary>The JNI descriptors of a method signature's parameters.</summary>
 		public static List<string> ParameterTypes (string signature)
