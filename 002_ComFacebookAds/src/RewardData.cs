@@ -5,8 +5,8 @@ using Java.Interop;
 namespace Com.Facebook.Ads {
 
 	/// <summary>
-	/// Reward data given to the rewarded load config builders (WithRewardData); only its Java
-	/// reference is passed on.
+	/// Reward data given to the rewarded load config builders (WithRewardData): the user to reward
+	/// and the currency, for server-side rewards.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.ads']/class[@name='RewardData']"
 	[global::Android.Runtime.Register ("com/facebook/ads/RewardData", DoNotGenerateAcw=true)]
@@ -38,5 +38,29 @@ namespace Com.Facebook.Ads {
 		}
 
 		protected RewardData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.ads']/class[@name='RewardData']/constructor[@name='RewardData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe RewardData (string? userID, string? currency) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_userID = JNIEnv.NewString (userID);
+			IntPtr native_currency = JNIEnv.NewString (currency);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_userID);
+				__args [1] = new JniArgumentValue (native_currency);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_userID);
+				JNIEnv.DeleteLocalRef (native_currency);
+			}
+		}
 	}
 }

@@ -1,0 +1,324 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Facebook.Ads {
+
+	[global::Android.Runtime.Register ("com/facebook/ads/InterstitialAdExtendedListener", DoNotGenerateAcw=true)]
+	internal partial class IInterstitialAdExtendedListenerInvoker : global::Java.Lang.Object, global::Com.Facebook.Ads.IInterstitialAdExtendedListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/ads/InterstitialAdExtendedListener", typeof (IInterstitialAdExtendedListenerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Com.Facebook.Ads.IInterstitialAdExtendedListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdExtendedListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.facebook.ads.InterstitialAdExtendedListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IInterstitialAdExtendedListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_onInterstitialActivityDestroyed;
+#pragma warning disable 0169
+		static Delegate GetOnInterstitialActivityDestroyedHandler ()
+		{
+			if (cb_onInterstitialActivityDestroyed == null)
+				cb_onInterstitialActivityDestroyed = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnInterstitialActivityDestroyed);
+			return cb_onInterstitialActivityDestroyed;
+		}
+
+		static void n_OnInterstitialActivityDestroyed (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdExtendedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnInterstitialActivityDestroyed ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onInterstitialActivityDestroyed;
+		public unsafe void OnInterstitialActivityDestroyed ()
+		{
+			if (id_onInterstitialActivityDestroyed == IntPtr.Zero)
+				id_onInterstitialActivityDestroyed = JNIEnv.GetMethodID (class_ref, "onInterstitialActivityDestroyed", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialActivityDestroyed);
+		}
+
+		static Delegate? cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnInterstitialDismissed_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_ == null)
+				cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnInterstitialDismissed_Lcom_facebook_ads_Ad_);
+			return cb_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnInterstitialDismissed_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnInterstitialDismissed (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onInterstitialDismissed_Lcom_facebook_ads_Ad_;
+		public unsafe void OnInterstitialDismissed (global::Com.Facebook.Ads.IAd? p0)
+		{
+			if (id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDismissed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialDismissed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate? cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnInterstitialDisplayed_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ == null)
+				cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnInterstitialDisplayed_Lcom_facebook_ads_Ad_);
+			return cb_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnInterstitialDisplayed_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IInterstitialAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnInterstitialDisplayed (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_;
+		public unsafe void OnInterstitialDisplayed (global::Com.Facebook.Ads.IAd? p0)
+		{
+			if (id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDisplayed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate? cb_onAdClicked_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnAdClicked_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onAdClicked_Lcom_facebook_ads_Ad_ == null)
+				cb_onAdClicked_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAdClicked_Lcom_facebook_ads_Ad_);
+			return cb_onAdClicked_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnAdClicked_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClicked (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdClicked_Lcom_facebook_ads_Ad_;
+		public unsafe void OnAdClicked (global::Com.Facebook.Ads.IAd? p0)
+		{
+			if (id_onAdClicked_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdClicked_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate? cb_onAdLoaded_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnAdLoaded_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onAdLoaded_Lcom_facebook_ads_Ad_ == null)
+				cb_onAdLoaded_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAdLoaded_Lcom_facebook_ads_Ad_);
+			return cb_onAdLoaded_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnAdLoaded_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLoaded (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdLoaded_Lcom_facebook_ads_Ad_;
+		public unsafe void OnAdLoaded (global::Com.Facebook.Ads.IAd? p0)
+		{
+			if (id_onAdLoaded_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdLoaded_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate? cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+#pragma warning disable 0169
+		static Delegate GetOnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_Handler ()
+		{
+			if (cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ == null)
+				cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_);
+			return cb_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+		}
+
+		static void n_OnError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.AdError> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (p0, p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+		public unsafe void OnError (global::Com.Facebook.Ads.IAd? p0, global::Com.Facebook.Ads.AdError p1)
+		{
+			if (id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ == IntPtr.Zero)
+				id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/facebook/ads/Ad;Lcom/facebook/ads/AdError;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_, __args);
+		}
+
+		static Delegate? cb_onLoggingImpression_Lcom_facebook_ads_Ad_;
+#pragma warning disable 0169
+		static Delegate GetOnLoggingImpression_Lcom_facebook_ads_Ad_Handler ()
+		{
+			if (cb_onLoggingImpression_Lcom_facebook_ads_Ad_ == null)
+				cb_onLoggingImpression_Lcom_facebook_ads_Ad_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnLoggingImpression_Lcom_facebook_ads_Ad_);
+			return cb_onLoggingImpression_Lcom_facebook_ads_Ad_;
+		}
+
+		static void n_OnLoggingImpression_Lcom_facebook_ads_Ad_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLoggingImpression (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onLoggingImpression_Lcom_facebook_ads_Ad_;
+		public unsafe void OnLoggingImpression (global::Com.Facebook.Ads.IAd? p0)
+		{
+			if (id_onLoggingImpression_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onLoggingImpression_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onLoggingImpression", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoggingImpression_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		static Delegate? cb_onRewardedAdCompleted;
+#pragma warning disable 0169
+		static Delegate GetOnRewardedAdCompletedHandler ()
+		{
+			if (cb_onRewardedAdCompleted == null)
+				cb_onRewardedAdCompleted = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnRewardedAdCompleted);
+			return cb_onRewardedAdCompleted;
+		}
+
+		static void n_OnRewardedAdCompleted (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IRewardedAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnRewardedAdCompleted ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onRewardedAdCompleted;
+		public unsafe void OnRewardedAdCompleted ()
+		{
+			if (id_onRewardedAdCompleted == IntPtr.Zero)
+				id_onRewardedAdCompleted = JNIEnv.GetMethodID (class_ref, "onRewardedAdCompleted", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewardedAdCompleted);
+		}
+
+		static Delegate? cb_onRewardedAdServerFailed;
+#pragma warning disable 0169
+		static Delegate GetOnRewardedAdServerFailedHandler ()
+		{
+			if (cb_onRewardedAdServerFailed == null)
+				cb_onRewardedAdServerFailed = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnRewardedAdServerFailed);
+			return cb_onRewardedAdServerFailed;
+		}
+
+		static void n_OnRewardedAdServerFailed (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IRewardedAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnRewardedAdServerFailed ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onRewardedAdServerFailed;
+		public unsafe void OnRewardedAdServerFailed ()
+		{
+			if (id_onRewardedAdServerFailed == IntPtr.Zero)
+				id_onRewardedAdServerFailed = JNIEnv.GetMethodID (class_ref, "onRewardedAdServerFailed", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewardedAdServerFailed);
+		}
+
+		static Delegate? cb_onRewardedAdServerSucceeded;
+#pragma warning disable 0169
+		static Delegate GetOnRewardedAdServerSucceededHandler ()
+		{
+			if (cb_onRewardedAdServerSucceeded == null)
+				cb_onRewardedAdServerSucceeded = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnRewardedAdServerSucceeded);
+			return cb_onRewardedAdServerSucceeded;
+		}
+
+		static void n_OnRewardedAdServerSucceeded (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.IRewardedAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnRewardedAdServerSucceeded ();
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onRewardedAdServerSucceeded;
+		public unsafe void OnRewardedAdServerSucceeded ()
+		{
+			if (id_onRewardedAdServerSucceeded == IntPtr.Zero)
+				id_onRewardedAdServerSucceeded = JNIEnv.GetMethodID (class_ref, "onRewardedAdServerSucceeded", "()V");
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewardedAdServerSucceeded);
+		}
+	}
+
+}
