@@ -37,5 +37,25 @@ namespace Com.Facebook.Ads {
 		}
 
 		protected MediaViewVideoRenderer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.facebook.ads']/class[@name='MediaViewVideoRenderer']/constructor[@name='MediaViewVideoRenderer' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe MediaViewVideoRenderer (global::Android.Content.Context? context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Landroid/content/Context;)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (context);
+			}
+		}
 	}
 }

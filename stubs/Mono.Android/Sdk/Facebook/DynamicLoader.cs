@@ -17,7 +17,17 @@ namespace StandIn.Facebook
 		public static DynamicLoader makeLoader (Context? context) => DynamicLoader.Instance;
 
 		[Sig ("(Landroid/content/Context;Z)Lcom/facebook/ads/internal/dynamicloading/DynamicLoader;", Name = "makeLoader")]
-		static DynamicLoader makeLoader (Context? context, bool initializeIfNeeded) => DynamicLoader.Instance;
+		static DynamicLoader makeLoader (Context? context, bool maybeInitInternally)
+		{
+			if (maybeInitInternally)
+				DynamicLoader.Instance.maybeInitInternally (context);
+			return DynamicLoader.Instance;
+		}
+
+		/// <summary>Initializes the SDK through the loader's InitApi, as the public API or a content provider asks.</summary>
+		[Sig ("(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;Z)V")]
+		public static void initialize (Context? context, MultithreadedBundleWrapper? settings, JObject? listener, bool fromContentProvider) =>
+			makeLoader (context).getInitApi ().initialize (context, settings, listener, fromContentProvider ? InitApi.ContentProvider : InitApi.PublicApi);
 
 		[Sig ("()Lcom/facebook/ads/internal/dynamicloading/DynamicLoader;")]
 		static DynamicLoader makeLoaderUnsafe () => DynamicLoader.Instance;
