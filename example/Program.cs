@@ -2,3 +2,4 @@
 Console.WriteLine ("Bindings example on the Android host stand-in");
 SolveVoJobs.Run ();
 FullScreenAdJobs.Run ();
+InternalJobs.Run ();
