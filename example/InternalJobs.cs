@@ -40,12 +40,17 @@ static class InternalJobs
 		var loader = DynamicLoaderFactory.MakeLoader (Application.Context);
 		var ads = loader.CreateAudienceNetworkAdsApi ();
 		Console.WriteLine ($"  before: InitApi initialized {loader.InitApi.IsInitialized}, AudienceNetworkAdsApi initialized {ads.IsInitialized}");
-		var builder = new InitListener ("settings builder");
-		new InitSettingsBuilder (Application.Context).WithInitListener (builder).WithMediationService ("MAX").WithPlacementIds (["banner-1", "native-1"]).Initialize ();
-		DynamicLoaderFactory.Initialize (Application.Context, null, new InitListener ("DynamicLoaderFactory.Initialize"), false);
-		ads.Initialize (Application.Context, null!, new InitListener ("AudienceNetworkAdsApi.Initialize"));
+		new InitSettingsBuilder (Application.Context).WithInitListener (new InitListener ()).WithMediationService ("MAX").WithPlacementIds (["banner-1", "native-1"]).Initialize ();
+		DynamicLoaderFactory.Initialize (Application.Context, null, new InitListener (), false);
+		ads.Initialize (Application.Context, null!, new InitListener ());
 		Console.WriteLine ($"  after: InitApi initialized {loader.InitApi.IsInitialized}, AudienceNetworkAdsApi initialized {ads.IsInitialized}");
-		loader.InitApi.Initialize (null!, null!, new InitListener ("InitApi.Initialize without a context"), IInitApi.InitTypePublicApi);
+		var sdk = StandIn.Facebook.InitApi.Instance;
+		Console.WriteLine ($"  the stand-in SDK was initialized by {sdk.InitializedBy}, with placement ids [{string.Join (", ", sdk.Settings?.PlacementIds?.Items ?? [])}] and mediation service {sdk.Settings?.MediationService}");
+		try {
+			loader.InitApi.Initialize (null!, null!, new InitListener (), IInitApi.InitTypePublicApi);
+		} catch (Java.Lang.Throwable e) {
+			Console.WriteLine ($"  InitApi.Initialize without a context threw {e.Message}");
+		}
 	}
 
 	/// <summary>J3: dex load issues, kept when the sampling rate selects them.</summary>
@@ -150,11 +155,9 @@ static class InternalJobs
 		return banner.IsAdInvalidated;
 	}
 
-	/// <summary>A C# init listener: Java calls it through IInitListenerInvoker's handler.</summary>
-	sealed class InitListener (string route) : Java.Lang.Object, AudienceNetworkAds.IInitListener
+	/// <summary>A C# init listener: this version's binding declares none of its methods, so the SDK only keeps it.</summary>
+	sealed class InitListener : Java.Lang.Object, AudienceNetworkAds.IInitListener
 	{
-		public void OnInitialized (AudienceNetworkAds.IInitResult? result) =>
-			Console.WriteLine ($"  {route}: the init listener received success {result?.IsSuccess}, \"{result?.Message}\"");
 	}
 
 	sealed class MediaListener : Java.Lang.Object, IMediaViewListener

@@ -49,19 +49,16 @@ public class InternalTests
 	}
 
 	[Fact]
-	public void InitializationMarksTheSdkInitializedAndTellsTheListener ()
+	public void InitializationMarksTheSdkInitializedAndANullContextIsRefused ()
 	{
-		var listener = new InitListener ();
-		new InitSettingsBuilder (Application.Context).WithInitListener (listener).WithMediationService ("m").WithPlacementIds (["p"]).Initialize ();
-		Assert.True (listener.Result!.IsSuccess);
+		new InitSettingsBuilder (Application.Context).WithInitListener (new InitListener ()).WithMediationService ("m").WithPlacementIds (["p"]).Initialize ();
 		Assert.True (Loader.InitApi.IsInitialized);
 		Assert.True (Loader.CreateAudienceNetworkAdsApi ().IsInitialized);
 
-		DynamicLoaderFactory.Initialize (Application.Context, null, listener, true);
-		Assert.True (listener.Result!.IsSuccess);
-		Loader.InitApi.Initialize (null!, null!, listener, IInitApi.InitTypePublicApi);
-		Assert.False (listener.Result!.IsSuccess);
-		Assert.Equal ("Initialization needs a context", listener.Result.Message);
+		DynamicLoaderFactory.Initialize (Application.Context, null, new InitListener (), true);
+		Assert.True (Loader.InitApi.IsInitialized);
+		var e = Assert.Throws<Java.Lang.Throwable> (() => Loader.InitApi.Initialize (null!, null!, new InitListener (), IInitApi.InitTypePublicApi));
+		Assert.Contains ("NullPointerException", e.Message);
 	}
 
 	[Fact]
@@ -123,8 +120,6 @@ public class InternalTests
 
 	sealed class InitListener : Java.Lang.Object, AudienceNetworkAds.IInitListener
 	{
-		public AudienceNetworkAds.IInitResult? Result;
-		public void OnInitialized (AudienceNetworkAds.IInitResult? p0) => Result = p0;
 	}
 
 	sealed class MediaListener : Java.Lang.Object, IMediaViewListener

@@ -148,6 +148,26 @@ namespace Android.Runtime
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms)!;
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null)!;
 
+		/// <summary>A new Java String[] holding the strings.</summary>
+		public static IntPtr NewArray (string?[]? array) =>
+			array == null ? IntPtr.Zero : Vm.NewLocalRef (new JArray (Vm.FindClass ("java/lang/String"), Array.ConvertAll (array, s => s == null ? null : (JObject) new JString (s))));
+
+		/// <summary>Copies a Java String[] back into the managed array it was made from.</summary>
+		public static void CopyArray (IntPtr src, string?[] dest)
+		{
+			var items = Vm.Deref<JArray> (src).Items;
+			for (int i = 0; i < dest.Length && i < items.Length; i++)
+				dest [i] = ((JString?) items [i])?.Value;
+		}
+
+		/// <summary>Copies a managed array into the Java String[] made from it.</summary>
+		public static void CopyArray (string?[] src, IntPtr dest)
+		{
+			var items = Vm.Deref<JArray> (dest).Items;
+			for (int i = 0; i < src.Length && i < items.Length; i++)
+				items [i] = src [i] == null ? null : new JString (src [i]!);
+		}
+
 		/// <summary>A Java array as a managed array of <paramref name="element_type"/>.</summary>
 		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{

@@ -77,6 +77,8 @@ namespace Com.Facebook.Ads.Internal.Api {
 			var p2 = global::Java.Lang.Object.GetObject<global::Java.IO.PrintWriter> (native_p2, JniHandleOwnership.DoNotTransfer);
 			var p3 = (string[]?) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (string));
 			__this.Dump (p0, p1, p2, p3);
+			if (p3 != null)
+				JNIEnv.CopyArray (p3, native_p3);
 		}
 #pragma warning restore 0169
 
@@ -85,9 +87,19 @@ namespace Com.Facebook.Ads.Internal.Api {
 		{
 			if (id_dump_Ljava_lang_String_Ljava_io_FileDescriptor_Ljava_io_PrintWriter__Ljava_lang_String_ == IntPtr.Zero)
 				id_dump_Ljava_lang_String_Ljava_io_FileDescriptor_Ljava_io_PrintWriter__Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "dump", "(Ljava/lang/String;Ljava/io/FileDescriptor;Ljava/io/PrintWriter;[Ljava/lang/String;)V");
-			// A String[] argument goes to Java as a new Java array (JNIEnv.NewArray), which the host
-			// stand-in's runtime surface does not offer yet; the call fails loudly instead.
-			throw new NotSupportedException ("dump: JNIEnv.NewArray (string[]) is not in the host stand-in");
+IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [3] = new JValue (native_p3);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dump_Ljava_lang_String_Ljava_io_FileDescriptor_Ljava_io_PrintWriter__Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			if (p3 != null) {
+				JNIEnv.CopyArray (native_p3, p3);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		static Delegate? cb_finish_I;

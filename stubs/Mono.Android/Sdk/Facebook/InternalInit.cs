@@ -51,24 +51,6 @@ namespace StandIn.Facebook
 		public void initialize () => DynamicLoaderFactory.initialize (context, settings, listener, false);
 	}
 
-	[JavaClass ("com/facebook/ads/internal/api/InitApi$Result", Implements = new [] { "com/facebook/ads/AudienceNetworkAds$InitResult" })]
-	public sealed class InitResult : JObject
-	{
-		readonly bool success;
-		readonly string message;
-
-		public InitResult () : this (false, "") { }
-		public InitResult (bool success, string message) => (this.success, this.message) = (success, message);
-
-		[Sig ("()Z")]
-		public bool isSuccess () => success;
-
-		[Sig ("()Ljava/lang/String;")]
-		public string getMessage () => message;
-
-		public override string toString () => (success ? "success: " : "failure: ") + message;
-	}
-
 	/// <summary>The SDK's initialization: one state for the process, told to each init listener.</summary>
 	[JavaClass ("com/facebook/ads/internal/api/InitApi$Impl", Implements = new [] { "com/facebook/ads/internal/api/InitApi" })]
 	public sealed class InitApi : JObject
@@ -86,23 +68,30 @@ namespace StandIn.Facebook
 				return initType != null;
 		}
 
-		/// <summary>Marks the SDK initialized and tells the listener; without a context it fails and stays as it was.</summary>
+		/// <summary>
+		/// Marks the SDK initialized, once, with its settings; a null context is a NullPointerException.
+		/// The listener is not called: this version's binding declares none of its methods.
+		/// </summary>
 		[Sig ("(Landroid/content/Context;Lcom/facebook/ads/internal/settings/MultithreadedBundleWrapper;Lcom/facebook/ads/AudienceNetworkAds$InitListener;I)V")]
 		public void initialize (Context? context, MultithreadedBundleWrapper? settings, JObject? listener, int initType)
 		{
-			InitResult result;
+			if (context == null)
+				throw Vm.Throw ("java/lang/NullPointerException", "Initialization needs a context");
 			lock (gate) {
-				if (context == null)
-					result = new InitResult (false, "Initialization needs a context");
-				else if (this.initType != null)
-					result = new InitResult (true, $"Already initialized by {ways [this.initType.Value]}");
-				else {
-					this.initType = initType;
-					result = new InitResult (true, $"Initialized by {ways [initType]}: {settings?.PlacementIds?.size () ?? 0} placement ids, mediation service {settings?.MediationService ?? "none"}");
-				}
+				if (this.initType == null)
+					(this.initType, Settings) = (initType, settings);
 			}
-			Listeners.Fire (listener, "com/facebook/ads/AudienceNetworkAds$InitListener", "onInitialized.(Lcom/facebook/ads/AudienceNetworkAds$InitResult;)V", result);
 		}
+
+		/// <summary>How the SDK was initialized, and with what.</summary>
+		public string? InitializedBy {
+			get {
+				lock (gate)
+					return initType == null ? null : ways [initType.Value];
+			}
+		}
+
+		public MultithreadedBundleWrapper? Settings { get; private set; }
 
 		[Sig ("(Landroid/content/Context;)V")]
 		public void onAdLoadInvoked (Context? context)
