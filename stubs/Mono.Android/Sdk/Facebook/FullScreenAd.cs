@@ -79,8 +79,12 @@ namespace StandIn.Facebook
 		Creative? creative;
 		bool invalidated;
 
-		protected FullScreenAdApi (string? placementId, JObject? ad, FullScreenCallbacks callbacks) =>
+		/// <summary>The API object of an ad of that format (AudienceNetworkAdsApi's constants) for the placement.</summary>
+		protected FullScreenAdApi (string? placementId, JObject? ad, FullScreenCallbacks callbacks, int format)
+		{
 			(this.placementId, this.ad, this.callbacks) = (placementId, ad, callbacks);
+			AdFormats.Record (placementId, format);
+		}
 
 		/// <summary>The ad the listeners are told about: the public ad, else this API object (also an Ad).</summary>
 		JObject Ad => ad ?? this;

@@ -39,7 +39,7 @@ namespace StandIn.Facebook
 			(Rewarded, "onRewardedAdServerSucceeded.()V", "onRewardedAdServerFailed.()V"), (Listener, "onInterstitialDismissed." + Ad),
 			("com/facebook/ads/InterstitialAdExtendedListener", "onInterstitialActivityDestroyed.()V"));
 
-		public InterstitialAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks) { }
+		public InterstitialAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks, AdFormats.Interstitial) { }
 
 		[Sig ("()" + P + "AdLoadConfigBuilder;")]
 		public JObject buildLoadAdConfig () => new InterstitialLoadConfigBuilder ();
@@ -131,7 +131,7 @@ namespace StandIn.Facebook
 			("com/facebook/ads/S2SRewardedVideoAdListener", "onRewardServerSuccess.()V", "onRewardServerFailed.()V"), (Listener, "onRewardedVideoClosed.()V"),
 			("com/facebook/ads/RewardedVideoAdExtendedListener", "onRewardedVideoActivityDestroyed.()V"));
 
-		public RewardedVideoAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks) { }
+		public RewardedVideoAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks, AdFormats.RewardedVideo) { }
 
 		[Sig ("()I")]
 		public int getVideoDuration () => VideoDuration;
@@ -229,7 +229,7 @@ namespace StandIn.Facebook
 			("com/facebook/ads/S2SRewardedInterstitialAdListener", "onRewardServerSuccess.()V", "onRewardServerFailed.()V"), (Listener, "onRewardedInterstitialClosed.()V"),
 			("com/facebook/ads/RewardedInterstitialAdExtendedListener", "onRewardedInterstitialActivityDestroyed.()V"));
 
-		public RewardedInterstitialAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks) { }
+		public RewardedInterstitialAdApi (string? placementId, JObject? ad) : base (placementId, ad, callbacks, AdFormats.Unknown) { }
 
 		[Sig ("()I")]
 		public int getVideoDuration () => VideoDuration;
