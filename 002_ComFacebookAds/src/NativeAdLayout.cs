@@ -9,7 +9,7 @@ namespace Com.Facebook.Ads {
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.ads']/class[@name='NativeAdLayout']"
 	[global::Android.Runtime.Register ("com/facebook/ads/NativeAdLayout", DoNotGenerateAcw=true)]
-	public class NativeAdLayout : global::Android.Widget.FrameLayout {
+	public partial class NativeAdLayout : global::Android.Widget.FrameLayout {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/ads/NativeAdLayout", typeof (NativeAdLayout));
 
 		internal static IntPtr class_ref {

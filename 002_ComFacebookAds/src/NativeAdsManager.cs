@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Facebook.Ads {
 	[global::Android.Runtime.Register ("com/facebook/ads/NativeAdsManager", DoNotGenerateAcw=true)]
-	public class NativeAdsManager : global::Java.Lang.Object {
+	public partial class NativeAdsManager : global::Java.Lang.Object {
 
 		internal static IntPtr class_ref {
 			get {
