@@ -2,4 +2,5 @@
 Console.WriteLine ("Bindings example on the Android host stand-in");
 SolveVoJobs.Run ();
 FullScreenAdJobs.Run ();
+NativeAdJobs.Run ();
 InternalJobs.Run ();
