@@ -11,11 +11,11 @@ static class InternalJobs
 	{
 		Console.WriteLine ("Part 002, internal layer");
 		Loader ();
+		OtherApis ();
 		Initialization ();
 		DexLoadErrors ();
 		Constants ();
 		MediaViewAndRenderer ();
-		OtherApis ();
 	}
 
 	/// <summary>J1: the dynamic loader from each of the factory's statics.</summary>
@@ -88,13 +88,16 @@ static class InternalJobs
 		video.Initialize (null!, renderer);
 		media.SetListener (listener);
 		media.SetVideoRenderer (renderer);
-		Console.WriteLine ($"  {media.GetType ().Name} and {video.GetType ().Name}; contents view is the renderer: {ReferenceEquals (media.AdContentsView, renderer)}, media {media.MediaWidth}x{media.MediaHeight}");
+		var ad = new NativeAd (Application.Context, "native-media");
+		ad.LoadAd (ad.BuildLoadAdConfig ()!.Build ());
+		ad.RegisterViewForInteraction (new Android.Views.View (Application.Context), mediaView);
+		Console.WriteLine ($"  {media.GetType ().Name} and {video.GetType ().Name}; contents view is the renderer: {ReferenceEquals (media.AdContentsView, renderer)}; a loaded native ad registered with the media view gave it media {media.MediaWidth}x{media.MediaHeight}");
 		video.Play (null!);
 		video.Volume = 0.25f;
 		video.Pause (true);
 		video.SeekTo (video.Duration);
 		Console.WriteLine ($"  played, set the volume, paused and sought to the end: the listener received [{string.Join (", ", listener.Received)}]");
-		Console.WriteLine ($"  volume {video.Volume}, position {video.CurrentTimeMs} of {video.Duration} ms (no ad has given the media view a video), autoplays {video.ShouldAutoplay ()}, video view a {video.VideoView.GetType ().Name}");
+		Console.WriteLine ($"  volume {video.Volume}, position {video.CurrentTimeMs} of {video.Duration} ms, autoplays {video.ShouldAutoplay ()}, video view a {video.VideoView.GetType ().Name}");
 		listener.Received.Clear ();
 		var renderers = loader.CreateDefaultMediaViewVideoRendererApi ();
 		renderers.Initialize (Application.Context, renderer, video, IDefaultMediaViewVideoRendererApi.MediaViewRendererChildTypeDefault);
@@ -114,7 +117,7 @@ static class InternalJobs
 	/// <summary>J1/J5: the other API objects that the loader creates, and what their members return.</summary>
 	static void OtherApis ()
 	{
-		Console.WriteLine ("J1. The loader's other API objects");
+		Console.WriteLine ("  the loader's other API objects:");
 		var loader = DynamicLoaderFactory.MakeLoader (Application.Context);
 		var sizes = new [] { IAdSizeApi.BannerHeight50, IAdSizeApi.BannerHeight90, IAdSizeApi.RectangleHeight250, IAdSizeApi.Interstitial }
 			.Select (t => loader.CreateAdSizeApi (t)).Select (s => $"{s.Width}x{s.Height}");
@@ -144,9 +147,12 @@ static class InternalJobs
 
 		loader.CreateNativeAdScrollViewApi (null!, Application.Context, null!, null!, 0, null!, null!, 5).SetInset (16);
 		var content = new Android.Widget.FrameLayout (Application.Context);
-		loader.CreateNativeBannerAdApi (null!, null!).RegisterViewForInteraction (content, new Android.Widget.ImageView (Application.Context));
+		var bannerBase = loader.CreateNativeAdBaseApi (Application.Context, "native-banner-1");
+		bannerBase.LoadAd ();
+		loader.CreateNativeBannerAdApi (null!, bannerBase).RegisterViewForInteraction (content, new Android.Widget.ImageView (Application.Context));
+		var registered = ((StandIn.Facebook.NativeAdBaseApi) StandIn.Vm.Deref (bannerBase.Handle)!).Registered;
 		var rendered = loader.CreateNativeBannerAdViewApi ().Render (Application.Context, null!, null!);
-		Console.WriteLine ($"  scroll view inset set; native banner ad views registered; rendered a {rendered.GetType ().Name}: {rendered}");
+		Console.WriteLine ($"  scroll view inset set; a native banner ad API handed its {registered.Count} registered views to its base API ({bannerBase.AdHeadline}); rendered a {rendered.GetType ().Name}: {rendered}");
 	}
 
 	static bool Destroyed (IAdViewApi banner)

@@ -138,21 +138,17 @@ namespace StandIn.Facebook
 		void setInset (int inset) => Inset = inset;
 	}
 
-	/// <summary>A native banner ad's API: it keeps the views registered for interaction.</summary>
+	/// <summary>A native banner ad's API: it hands the views registered for interaction to its native ad base API.</summary>
 	[JavaClass ("com/facebook/ads/internal/api/NativeBannerAdApi$Impl", Implements = new [] { "com/facebook/ads/internal/api/NativeBannerAdApi" })]
 	public sealed class NativeBannerAdApi : JObject
 	{
 		const string V = "Landroid/view/View;";
-		public readonly List<JObject?> Registered = new ();
+		public NativeAdBaseApi Base { get; } = new ();
 
-		void Register (View? view, View? iconView, JList? clickable)
-		{
-			Registered.Clear ();
-			Registered.Add (view);
-			Registered.Add (iconView);
-			if (clickable != null)
-				Registered.AddRange (clickable.Items);
-		}
+		public NativeBannerAdApi () { }
+		public NativeBannerAdApi (NativeAdBaseApi? baseApi) => Base = baseApi ?? Base;
+
+		void Register (View? view, View? iconView, JList? clickable) => Base.Register (view, null, iconView, clickable);
 
 		[Sig ("(" + V + "Landroid/widget/ImageView;)V")]
 		void registerViewForInteraction (View? view, ImageView? icon) => Register (view, icon, null);
@@ -216,7 +212,7 @@ namespace StandIn.Facebook
 		JObject createNativeAdScrollViewApi (JObject? scrollView, Context? context, JObject? manager, JObject? provider, int adViewType, JObject? type, JObject? attributes, int maxAds) => new NativeAdScrollViewApi ();
 
 		[Sig ("(Lcom/facebook/ads/NativeBannerAd;" + Api + "NativeAdBaseApi;)" + Api + "NativeBannerAdApi;")]
-		JObject createNativeBannerAdApi (JObject? ad, JObject? baseApi) => new NativeBannerAdApi ();
+		JObject createNativeBannerAdApi (JObject? ad, JObject? baseApi) => new NativeBannerAdApi (baseApi as NativeAdBaseApi);
 
 		[Sig ("()" + Api + "NativeBannerAdViewApi;")]
 		JObject createNativeBannerAdViewApi () => new NativeBannerAdViewApi ();

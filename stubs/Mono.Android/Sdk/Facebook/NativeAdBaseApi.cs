@@ -17,7 +17,11 @@ namespace StandIn.Facebook
 		bool invalidated;
 
 		public NativeAdBaseApi () { }
-		public NativeAdBaseApi (string? placementId) => this.placementId = placementId;
+		public NativeAdBaseApi (string? placementId)
+		{
+			this.placementId = placementId;
+			AdFormats.Record (placementId, AdFormats.Native);
+		}
 
 		/// <summary>A second API on the same ad: the placement and what was loaded.</summary>
 		public NativeAdBaseApi (NativeAdBaseApi? other)
@@ -58,9 +62,11 @@ namespace StandIn.Facebook
 				downloadMedia ();
 		}
 
-		/// <summary>A NativeAd's views: remembered until unregisterView.</summary>
+		/// <summary>A NativeAd's views: remembered until unregisterView; the media view shows the ad's media.</summary>
 		public void Register (View? view, JObject? mediaView, JObject? iconView, JList? clickableViews)
 		{
+			if (mediaView is MediaView media && Creative != null)
+				media.Show (Creative);
 			Registered.Clear ();
 			Registered.AddRange (new [] { view, mediaView, iconView }.OfType<JObject> ());
 			Clickable.Clear ();
