@@ -147,6 +147,9 @@ static class InternalJobs
 
 		loader.CreateNativeAdScrollViewApi (null!, Application.Context, null!, null!, 0, null!, null!, 5).SetInset (16);
 		var content = new Android.Widget.FrameLayout (Application.Context);
+		var image = loader.CreateNativeAdImageApi (new Org.Json.JSONObject ("{\"url\": \"https://ads.invalid/image.png\", \"width\": 640, \"height\": 360}"));
+		var rating = loader.CreateNativeAdRatingApi (new Org.Json.JSONObject ("{\"value\": 4.2, \"scale\": 5}"));
+		Console.WriteLine ($"  from JSON objects: an image {image.Url} ({image.Width}x{image.Height}) and a rating {rating.Value} of {rating.Scale}");
 		var bannerBase = loader.CreateNativeAdBaseApi (Application.Context, "native-banner-1");
 		bannerBase.LoadAd ();
 		loader.CreateNativeBannerAdApi (null!, bannerBase).RegisterViewForInteraction (content, new Android.Widget.ImageView (Application.Context));

@@ -30,6 +30,10 @@ public class InternalTests
 		banner.Destroy ();
 		Assert.True (banner.IsAdInvalidated);
 		Assert.Equal (Loader.CreateBidderTokenProviderApi ().GetBidderToken (Application.Context), Loader.CreateBidderTokenProviderApi ().GetBidderToken (Application.Context));
+		var image = Loader.CreateNativeAdImageApi (new Org.Json.JSONObject ("{\"url\": \"https://i\", \"width\": 64, \"height\": 32}"));
+		Assert.Equal (("https://i", 64, 32), (image.Url, image.Width, image.Height));
+		var rating = Loader.CreateNativeAdRatingApi (new Org.Json.JSONObject ("{\"value\": 4, \"scale\": 5}"));
+		Assert.Equal ((4.0, 5.0), (rating.Value, rating.Scale));
 	}
 
 	[Fact]

@@ -1,6 +1,8 @@
 // Stand-in of the Android host (the framework's Java classes that the bindings meet), not its
-// code: a context, views, a web view and a URI, doing only the plain work their callers see.
+// code: a context, views, a web view, a URI and a JSON object, doing only the plain work their
+// callers see.
 using System.Collections.Generic;
+using System.Text.Json;
 
 namespace StandIn.Framework
 {
@@ -79,5 +81,33 @@ namespace StandIn.Framework
 			new Uri { text = uriString ?? throw Vm.Throw ("java/lang/NullPointerException", "uriString") };
 
 		public override string toString () => text;
+	}
+
+	/// <summary>org.json.JSONObject: the members of a JSON object, read with the opt... getters.</summary>
+	[JavaClass ("org/json/JSONObject")]
+	public sealed class JSONObject : JObject
+	{
+		Dictionary<string, JsonElement> members = new ();
+
+		[Sig ("(Ljava/lang/String;)V")]
+		void ctor (string? json)
+		{
+			try {
+				members = JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (json ?? throw Vm.Throw ("java/lang/NullPointerException", "json")) ?? new ();
+			} catch (JsonException e) {
+				throw Vm.Throw ("org/json/JSONException", e.Message);
+			}
+		}
+
+		[Sig ("(Ljava/lang/String;)Ljava/lang/String;")]
+		public string optString (string? name) => name != null && members.TryGetValue (name, out var v) ? (v.ValueKind == JsonValueKind.String ? v.GetString ()! : v.GetRawText ()) : "";
+
+		[Sig ("(Ljava/lang/String;)I")]
+		public int optInt (string? name) => name != null && members.TryGetValue (name, out var v) && v.ValueKind == JsonValueKind.Number ? (int) v.GetDouble () : 0;
+
+		[Sig ("(Ljava/lang/String;)D")]
+		public double optDouble (string? name) => name != null && members.TryGetValue (name, out var v) && v.ValueKind == JsonValueKind.Number ? v.GetDouble () : double.NaN;
+
+		public override string toString () => JsonSerializer.Serialize (members);
 	}
 }

@@ -188,6 +188,24 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public class JSONObject : Java.Lang.Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/json/JSONObject", typeof (JSONObject));
+		public override JniPeerMembers JniPeerMembers => _members;
+
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Parses the JSON text; malformed text is a JSONException.</summary>
+		public unsafe JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var native_json = JNIEnv.NewString (json);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_json);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
 	}
 }
