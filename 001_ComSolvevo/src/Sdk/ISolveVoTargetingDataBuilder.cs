@@ -305,10 +305,12 @@ public partial interface ISolveVoTargetingData
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
             // Wraps the returned builder first. The argument's reference is freed only after the
-            // call completes, as the next line does.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setEmail_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            // call completes, as the finally block does.
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setEmail_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate? cb_setGender_Lcom_solvevo_sdk_SolveVoTargetingData_Gender_;
@@ -367,10 +369,12 @@ public partial interface ISolveVoTargetingData
             IntPtr native_p0 = JavaList<string?>.ToLocalJniHandle (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setInterests_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            // Freed after the call. Java keeps its own reference to the list if it stores it.
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setInterests_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                // Freed after the call. Java keeps its own reference to the list if it stores it.
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate? cb_setKeywords_Ljava_util_List_;
@@ -396,9 +400,11 @@ public partial interface ISolveVoTargetingData
             IntPtr native_p0 = JavaList<string?>.ToLocalJniHandle (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate? cb_setMaximumAdContentRating_Lcom_solvevo_sdk_SolveVoTargetingData_AdContentRating_;
@@ -449,9 +455,11 @@ public partial interface ISolveVoTargetingData
             IntPtr native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setPhoneNumber_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.DeleteLocalRef (native_p0);
-            return __rm;
+            try {
+                return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoTargetingData.IBuilder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setPhoneNumber_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate? cb_setYearOfBirth_Ljava_lang_Integer_;
