@@ -177,9 +177,11 @@ namespace Com.Facebook.Ads {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.InterstitialAd.IInterstitialAdLoadConfigBuilder> (JNIEnv.CallObjectMethod  (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.InterstitialAd.IInterstitialAdLoadConfigBuilder> (JNIEnv.CallObjectMethod  (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_withCacheFlags_Ljava_util_EnumSet_;

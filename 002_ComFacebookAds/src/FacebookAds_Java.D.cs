@@ -201,9 +201,11 @@ namespace Com.Facebook.Ads
                 IntPtr native_p0 = JNIEnv.NewString (p0);
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                    global::Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdLoadConfigBuilder __ret = global::Java.Lang.Object.GetObject<Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdLoadConfigBuilder> (JNIEnv.CallObjectMethod (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                try {
+                    return global::Java.Lang.Object.GetObject<Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdLoadConfigBuilder> (JNIEnv.CallObjectMethod (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                } finally {
                     JNIEnv.DeleteLocalRef (native_p0);
-                    return __ret;
+                }
             }
 
             static Delegate? cb_withFailOnCacheFailureEnabled_Z;

@@ -1973,11 +1973,13 @@ namespace Com.Facebook.Ads
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __rm = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdBase.INativeAdLoadConfigBuilder> (JNIEnv.CallObjectMethod  (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				// Deleted only after the result has been wrapped, so the string stays valid for
-				// the whole Java call.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __rm;
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdBase.INativeAdLoadConfigBuilder> (JNIEnv.CallObjectMethod  (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// Deleted only after the result has been wrapped, so the string stays valid for
+					// the whole Java call.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			/// <summary>

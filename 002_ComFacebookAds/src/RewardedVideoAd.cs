@@ -869,14 +869,15 @@ namespace Com.Facebook.Ads {
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				// The returned builder is wrapped and takes over its own local reference before
-				// the argument string is freed. The two references are separate, so the order does
-				// not affect the result.
-				var __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.RewardedVideoAd.IRewardedVideoAdLoadConfigBuilder> (JNIEnv.CallObjectMethod (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				// Frees the bid string reference made above. If CallObjectMethod throws, the
-				// exception reaches the caller before this line runs.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					// The returned builder is wrapped and takes over its own local reference before
+					// the argument string is freed. The two references are separate, so the order does
+					// not affect the result.
+					return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.RewardedVideoAd.IRewardedVideoAdLoadConfigBuilder> (JNIEnv.CallObjectMethod (Handle, id_withBid_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// Frees the bid string reference made above, also when CallObjectMethod throws.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static global::System.Delegate GetWithFailOnCacheFailureEnabled_ZHandler ()

@@ -530,11 +530,13 @@ namespace Com.Solvevo.Sdk
 				IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __ret = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setAdUnitIds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				// This runs only after the result has been wrapped and the call has returned, so
-				// Java never sees a freed argument.
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setAdUnitIds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					// This runs only after the result has been wrapped and the call has returned, so
+					// Java never sees a freed argument.
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setExceptionHandlerEnabled_Z;
@@ -593,9 +595,11 @@ namespace Com.Solvevo.Sdk
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __ret = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMediationProvider_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMediationProvider_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setPluginVersion_Ljava_lang_String_;
@@ -623,9 +627,11 @@ namespace Com.Solvevo.Sdk
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __ret = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setPluginVersion_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setPluginVersion_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setTargetingData_Lcom_solvevo_sdk_SolveVoTargetingData_;
@@ -683,9 +689,11 @@ namespace Com.Solvevo.Sdk
 				IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				var __ret = global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setTestDeviceAdvertisingIds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.DeleteLocalRef (native_p0);
-				return __ret;
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Solvevo.Sdk.ISolveVoSdkInitializationConfiguration.IBuilder> (JNIEnv.CallObjectMethod (Handle, id_setTestDeviceAdvertisingIds_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 
 			static Delegate? cb_setUserSegment_Lcom_solvevo_sdk_SolveVoUserSegment_;

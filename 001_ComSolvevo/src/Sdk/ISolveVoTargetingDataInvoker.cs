@@ -107,8 +107,11 @@ namespace Com.Solvevo.Sdk {
 				IntPtr native_value = JNIEnv.NewString (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEmail_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEmail_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -159,8 +162,11 @@ namespace Com.Solvevo.Sdk {
 				IntPtr native_value = global::Android.Runtime.JavaList<string?>.ToLocalJniHandle (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInterests_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setInterests_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -211,8 +217,11 @@ namespace Com.Solvevo.Sdk {
 				IntPtr native_value = global::Android.Runtime.JavaList<string?>.ToLocalJniHandle (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setKeywords_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -313,8 +322,11 @@ namespace Com.Solvevo.Sdk {
 				IntPtr native_value = JNIEnv.NewString (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_value);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPhoneNumber_Ljava_lang_String_, __args);
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPhoneNumber_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 

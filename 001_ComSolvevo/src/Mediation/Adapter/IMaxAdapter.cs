@@ -417,10 +417,11 @@ namespace Com.Solvevo.Mediation.Adapter {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCompletion_Lcom_solvevo_mediation_adapter_MaxAdapter_InitializationStatus_Ljava_lang_String_, __args);
-				// The string's local reference is deleted only on the normal path; if
-				// CallVoidMethod throws, native_p1 is not released here.
-				JNIEnv.DeleteLocalRef (native_p1);
+				try {
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onCompletion_Lcom_solvevo_mediation_adapter_MaxAdapter_InitializationStatus_Ljava_lang_String_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
 			}
 
 		}

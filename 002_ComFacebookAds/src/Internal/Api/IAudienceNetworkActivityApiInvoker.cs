@@ -94,11 +94,14 @@ IntPtr native_p0 = JNIEnv.NewString (p0);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			__args [3] = new JValue (native_p3);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dump_Ljava_lang_String_Ljava_io_FileDescriptor_Ljava_io_PrintWriter__Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			if (p3 != null) {
-				JNIEnv.CopyArray (native_p3, p3);
-				JNIEnv.DeleteLocalRef (native_p3);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dump_Ljava_lang_String_Ljava_io_FileDescriptor_Ljava_io_PrintWriter__Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
 			}
 		}
 

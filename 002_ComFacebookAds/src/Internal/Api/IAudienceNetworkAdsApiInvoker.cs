@@ -110,9 +110,11 @@ namespace Com.Facebook.Ads.Internal.Api {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			var __ret = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getAdFormatForPlacement_Ljava_lang_String_, __args);
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getAdFormatForPlacement_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate? cb_initialize_Landroid_content_Context_Lcom_facebook_ads_internal_settings_MultithreadedBundleWrapper_Lcom_facebook_ads_AudienceNetworkAds_InitListener_;

@@ -271,11 +271,14 @@ namespace Com.Facebook.Ads.Internal.Api {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Landroid_widget_ImageView_Ljava_util_List_, __args);
-			// Released only after CallVoidMethod returns, because the Java side reads the list
-			// during the call; each call creates a fresh reference, and skipping this would leak
-			// one local reference per call.
-			JNIEnv.DeleteLocalRef (native_p3);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Landroid_widget_ImageView_Ljava_util_List_, __args);
+			} finally {
+				// Released only after CallVoidMethod returns, because the Java side reads the list
+				// during the call; each call creates a fresh reference, and skipping this would leak
+				// one local reference per call.
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		static Delegate cb_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Lcom_facebook_ads_MediaView_;
@@ -346,8 +349,11 @@ namespace Com.Facebook.Ads.Internal.Api {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p3);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		static Delegate cb_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Ljava_util_List_;
@@ -385,8 +391,11 @@ namespace Com.Facebook.Ads.Internal.Api {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p2);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 	}
 }

@@ -118,8 +118,11 @@ namespace Com.Facebook.Ads.Internal.Api {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Landroid_widget_ImageView_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p2);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Landroid_widget_ImageView_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate? cb_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_;
@@ -180,8 +183,11 @@ namespace Com.Facebook.Ads.Internal.Api {
 			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (native_p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
-			JNIEnv.DeleteLocalRef (native_p2);
+			try {
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerViewForInteraction_Landroid_view_View_Lcom_facebook_ads_MediaView_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 	}
 

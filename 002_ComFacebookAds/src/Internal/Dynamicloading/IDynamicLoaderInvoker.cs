@@ -423,14 +423,14 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
-			// The result is captured first so the string reference can be deleted before
-			// returning.
-			global::Com.Facebook.Ads.Internal.Api.IAdViewApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IAdViewApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAdViewApi_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_api_AdViewParentApi_Lcom_facebook_ads_AdView_, __args), JniHandleOwnership.TransferLocalRef);
-			// Without this delete, each call would leave one local reference in the current frame.
-			// Repeated calls from a long-running native frame could overflow the local-reference
-			// table.
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IAdViewApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAdViewApi_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_api_AdViewParentApi_Lcom_facebook_ads_AdView_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Without this delete, each call would leave one local reference in the current frame.
+				// Repeated calls from a long-running native frame could overflow the local-reference
+				// table.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCreateAdViewApi_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_facebook_ads_internal_api_AdViewParentApi_Lcom_facebook_ads_AdView_Handler ()
@@ -472,12 +472,14 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
-			global::Com.Facebook.Ads.Internal.Api.IAdViewApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IAdViewApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAdViewApi_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_facebook_ads_internal_api_AdViewParentApi_Lcom_facebook_ads_AdView_, __args), JniHandleOwnership.TransferLocalRef);
-			// The deletions happen after the wrapper for __ret is built, so the returned object
-			// does not depend on them.
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IAdViewApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAdViewApi_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_facebook_ads_internal_api_AdViewParentApi_Lcom_facebook_ads_AdView_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// The deletions happen after the wrapper for the result is built, so the returned object
+				// does not depend on them.
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetCreateAudienceNetworkActivity_Lcom_facebook_ads_AudienceNetworkActivity_Lcom_facebook_ads_internal_api_AudienceNetworkActivityApi_Handler ()
@@ -608,9 +610,11 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
-			global::Com.Facebook.Ads.Internal.Api.IInterstitialAdApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IInterstitialAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createInterstitialAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_InterstitialAd_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IInterstitialAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createInterstitialAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_InterstitialAd_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCreateMediaViewApiHandler ()
@@ -740,10 +744,12 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			global::Com.Facebook.Ads.Internal.Api.INativeAdBaseApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.INativeAdBaseApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdBaseApi_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			// Freed after the call for the same reason as the other string arguments.
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.INativeAdBaseApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdBaseApi_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Freed after the call for the same reason as the other string arguments.
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCreateNativeAdBaseApi_Lcom_facebook_ads_internal_api_NativeAdBaseApi_Handler ()
@@ -804,12 +810,14 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (native_p2);
-			global::Com.Facebook.Ads.NativeAdBase? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdBase> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdBaseFromBidPayload_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-			// Both converted strings are released. Leaving out either one leaks a local reference
-			// per call.
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.NativeAdBase> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdBaseFromBidPayload_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Both converted strings are released. Leaving out either one leaks a local reference
+				// per call.
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetCreateNativeAdImageApi_Lorg_json_JSONObject_Handler ()
@@ -1027,9 +1035,11 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
-			global::Com.Facebook.Ads.Internal.Api.INativeAdsManagerApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.INativeAdsManagerApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdsManagerApi_Landroid_content_Context_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.INativeAdsManagerApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createNativeAdsManagerApi_Landroid_content_Context_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCreateNativeBannerAdApi_Lcom_facebook_ads_NativeBannerAd_Lcom_facebook_ads_internal_api_NativeAdBaseApi_Handler ()
@@ -1131,9 +1141,11 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
-			global::Com.Facebook.Ads.Internal.Api.IRewardedInterstitialAdApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IRewardedInterstitialAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRewardedInterstitialAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_RewardedInterstitialAd_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IRewardedInterstitialAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRewardedInterstitialAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_RewardedInterstitialAd_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate GetCreateRewardedVideoAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_RewardedVideoAd_Handler ()
@@ -1166,9 +1178,11 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
 			__args [2] = new JValue (p2);
-			global::Com.Facebook.Ads.Internal.Api.IRewardedVideoAdApi? __ret = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IRewardedVideoAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRewardedVideoAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_RewardedVideoAd_, __args), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (native_p1);
-			return __ret;
+			try {
+				return global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.Internal.Api.IRewardedVideoAdApi> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createRewardedVideoAd_Landroid_content_Context_Ljava_lang_String_Lcom_facebook_ads_RewardedVideoAd_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
