@@ -1,7 +1,7 @@
 using Android.App;
 using Com.Facebook.Ads;
 
-/// <summary>Part 002's full-screen ad jobs (FacebookAds_Java.D): J1 interstitial, J2 rewarded video, J3 rewarded interstitial, J9 AbstractAdListener.</summary>
+/// <summary>Part 002's full-screen ad jobs (FacebookAds_Java.D): interstitial, rewarded video, rewarded interstitial, AbstractAdListener.</summary>
 static class FullScreenAdJobs
 {
 	public static void Run ()
@@ -12,7 +12,7 @@ static class FullScreenAdJobs
 		AdapterListener ();
 	}
 
-	/// <summary>J1: an interstitial with an extended listener and a rewarded ad listener; then one with an empty placement id.</summary>
+	/// <summary>An interstitial with an extended listener and a rewarded ad listener; then one with an empty placement id.</summary>
 	static void Interstitial ()
 	{
 		Console.WriteLine ("J1. Interstitial ad with a listener");
@@ -37,7 +37,7 @@ static class FullScreenAdJobs
 		Console.WriteLine ($"  empty placement id: {Flush (log)}; IsAdLoaded {empty.IsAdLoaded}, Show () = {empty.Show ()}");
 	}
 
-	/// <summary>J2: a rewarded video with server-side reward data and an S2S, extended listener.</summary>
+	/// <summary>A rewarded video with server-side reward data and an S2S, extended listener.</summary>
 	static void RewardedVideo ()
 	{
 		Console.WriteLine ("J2. Rewarded video ad with S2S reward data");
@@ -59,7 +59,7 @@ static class FullScreenAdJobs
 		Console.WriteLine ($"  destroyed: IsAdInvalidated {ad.IsAdInvalidated}, IsAdLoaded {ad.IsAdLoaded}");
 	}
 
-	/// <summary>J3: a rewarded interstitial with an S2S, extended listener; its reward data names no user, which the reward server refuses.</summary>
+	/// <summary>A rewarded interstitial with an S2S, extended listener; its reward data names no user, which the reward server refuses.</summary>
 	static void RewardedInterstitial ()
 	{
 		Console.WriteLine ("J3. Rewarded interstitial ad");
@@ -79,7 +79,7 @@ static class FullScreenAdJobs
 		Console.WriteLine ($"  destroyed: IsAdInvalidated {ad.IsAdInvalidated}, Show () = {ad.Show ()}");
 	}
 
-	/// <summary>J9: a subclass of AbstractAdListener overriding three callbacks; the others reach the Java class's own methods.</summary>
+	/// <summary>A subclass of AbstractAdListener overriding three callbacks; the others reach the Java class's own methods.</summary>
 	static void AdapterListener ()
 	{
 		Console.WriteLine ("J9. AbstractAdListener subclass");

@@ -4,7 +4,7 @@ using Com.Facebook.Ads.Internal.Api;
 using Com.Facebook.Ads.Internal.Dynamicloading;
 using Configuration = Android.Content.Res.Configuration;
 
-/// <summary>The internal-layer jobs of part 002 (FacebookAds_Java.D): J1 to J5 of its gap list, and the media view callbacks.</summary>
+/// <summary>The internal-layer jobs of part 002 (FacebookAds_Java.D), and the media view callbacks.</summary>
 static class InternalJobs
 {
 	public static void Run ()
@@ -18,7 +18,7 @@ static class InternalJobs
 		MediaViewAndRenderer ();
 	}
 
-	/// <summary>J1: the dynamic loader from each of the factory's statics.</summary>
+	/// <summary>The dynamic loader from each of the factory's statics.</summary>
 	static void Loader ()
 	{
 		Console.WriteLine ("J1. Dynamic loader");
@@ -33,7 +33,7 @@ static class InternalJobs
 		Console.WriteLine ($"  fallback mode set and read back: {fallback}, then {DynamicLoaderFactory.FallbackMode}; load from assets {DynamicLoaderFactory.LoadFromAssets}; dex {DynamicLoaderFactory.AudienceNetworkDex}");
 	}
 
-	/// <summary>J2: SDK initialization by the settings builder, the factory and the loader's APIs.</summary>
+	/// <summary>SDK initialization by the settings builder, the factory and the loader's APIs.</summary>
 	static void Initialization ()
 	{
 		Console.WriteLine ("J2. SDK initialization");
@@ -53,7 +53,7 @@ static class InternalJobs
 		}
 	}
 
-	/// <summary>J3: dex load issues, kept when the sampling rate selects them.</summary>
+	/// <summary>Dex load issues, kept when the sampling rate selects them.</summary>
 	static void DexLoadErrors ()
 	{
 		Console.WriteLine ("J3. Dex load error reporting");
@@ -64,7 +64,7 @@ static class InternalJobs
 	}
 
 #pragma warning disable CS0618 // the obsolete constant holders are the job
-	/// <summary>J4: the constant-holder classes agree with their interfaces.</summary>
+	/// <summary>The constant-holder classes agree with their interfaces.</summary>
 	static void Constants ()
 	{
 		Console.WriteLine ("J4. Constant holders");
@@ -74,7 +74,7 @@ static class InternalJobs
 	}
 #pragma warning restore CS0618
 
-	/// <summary>J5: the media view and renderer APIs, and the media view listener's callbacks.</summary>
+	/// <summary>The media view and renderer APIs, and the media view listener's callbacks.</summary>
 	static void MediaViewAndRenderer ()
 	{
 		Console.WriteLine ("J5. Media view and its video renderer");
@@ -114,7 +114,7 @@ static class InternalJobs
 		media.Destroy ();
 	}
 
-	/// <summary>J1/J5: the other API objects that the loader creates, and what their members return.</summary>
+	/// <summary>The other API objects that the loader creates, and what their members return.</summary>
 	static void OtherApis ()
 	{
 		Console.WriteLine ("  the loader's other API objects:");

@@ -7,7 +7,7 @@ using Host = StandIn.Facebook;
 
 #pragma warning disable CS0618 // NativeAdView.Type, the star rating and the autoplay attributes are obsolete, and still jobs
 
-/// <summary>The native ad jobs of part 002 (FacebookAds_Java.D): J4 to J7.</summary>
+/// <summary>The native ad jobs of part 002 (FacebookAds_Java.D).</summary>
 static class NativeAdJobs
 {
 	public static void Run ()
@@ -21,7 +21,7 @@ static class NativeAdJobs
 	/// <summary>What the host (the stand-in) holds for a Java object.</summary>
 	static T On<T> (object o) where T : StandIn.JObject => (T) StandIn.Vm.Deref (((Java.Lang.Object) o).Handle)!;
 
-	/// <summary>J4: load a native ad with a listener, read it, register views, tag one, unregister, destroy.</summary>
+	/// <summary>Load a native ad with a listener, read it, register views, tag one, unregister, destroy.</summary>
 	static void NativeAdJob ()
 	{
 		Console.WriteLine ("J4. Native ad");
@@ -63,7 +63,7 @@ static class NativeAdJobs
 
 	static string Image (NativeAdBase.Image? image) => image == null ? "null" : $"{image.Url} ({image.Width}x{image.Height})";
 
-	/// <summary>J5: an ads manager loads several ads and hands them out once each.</summary>
+	/// <summary>An ads manager loads several ads and hands them out once each.</summary>
 	static void AdsManager ()
 	{
 		Console.WriteLine ("J5. Native ads manager");
@@ -95,7 +95,7 @@ static class NativeAdJobs
 		Console.WriteLine ($"  ad {first.Id} handed out with a listener, media downloaded, call to action broadcast: {adListener}");
 	}
 
-	/// <summary>J6: render a native ad, then with attributes; the view types and their sizes.</summary>
+	/// <summary>Render a native ad, then with attributes; the view types and their sizes.</summary>
 	static void AdView ()
 	{
 		Console.WriteLine ("J6. Native ad view");
@@ -120,7 +120,7 @@ static class NativeAdJobs
 		Console.WriteLine ($"  ValueOf (\"HEIGHT_400\") is Height400: {NativeAdView.Type.ValueOf ("HEIGHT_400").Equals (NativeAdView.Type.Height400)}; rendered at it: height {On<Host.RenderedNativeAdView> (NativeAdView.Render (ctx, ad, NativeAdView.Type.Height400)).Height}");
 	}
 
-	/// <summary>J7: an ad options view for a native ad in its layout, in both forms.</summary>
+	/// <summary>An ad options view for a native ad in its layout, in both forms.</summary>
 	static void OptionsView ()
 	{
 		Console.WriteLine ("J7. Ad options view");

@@ -4,7 +4,7 @@ using Com.Facebook.Ads.Internal.Dynamicloading;
 
 namespace Tests.Facebook;
 
-/// <summary>Part 002's full-screen ad jobs J1, J2, J3 and J9, the error paths they rest on, and the loader route.</summary>
+/// <summary>Part 002's full-screen ad jobs, the error paths they rest on, and the loader route.</summary>
 public class FullScreenAdTests
 {
 	/// <summary>Records the callbacks of IAdListener; the subclasses add those of their listener.</summary>

@@ -5,7 +5,7 @@ using Com.Facebook.Ads.Internal.Dynamicloading;
 
 namespace Tests.Facebook;
 
-/// <summary>Part 002's internal-layer jobs J1 to J5, and the rules they rest on.</summary>
+/// <summary>Part 002's internal-layer jobs, and the rules they rest on.</summary>
 public class InternalTests
 {
 	static IDynamicLoader Loader => DynamicLoaderFactory.MakeLoader (Application.Context);

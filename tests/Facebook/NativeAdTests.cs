@@ -10,7 +10,7 @@ using Host = StandIn.Facebook;
 
 namespace Tests.Facebook;
 
-/// <summary>Part 002's native ad jobs J4 to J7, the rules and error paths they rest on, and the loader route.</summary>
+/// <summary>Part 002's native ad jobs, the rules and error paths they rest on, and the loader route.</summary>
 public class NativeAdTests
 {
 	sealed class Listener : Java.Lang.Object, INativeAdListener
