@@ -169,7 +169,7 @@ namespace Com.Facebook.Ads {
 			global::Com.Facebook.Ads.InterstitialAd __this = global::Java.Lang.Object.GetObject<global::Com.Facebook.Ads.InterstitialAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The new string reference becomes Java's return value. A null placement id goes back
 			// as a null string.
-			return JNIEnv.NewString ((string?) __this.PlacementId);
+			return JNIEnv.NewString (__this.PlacementId);
 		}
 #pragma warning restore 0169
 

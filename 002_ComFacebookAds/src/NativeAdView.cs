@@ -81,16 +81,16 @@ namespace Com.Facebook.Ads
             {
 
 
-                JniObjectReference o;
+                JniObjectReference __r;
 
                 // StartCreateInstance receives the runtime type, not NativeAdView, so a managed
                 // subclass is built through its own Java peer class when one exists.
-                o = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+                __r = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
 
                 // TransferLocalRef hands the local reference to this object, which replaces it
                 // with its own reference; the local reference must not be used or deleted here
                 // afterwards.
-                SetHandle(o.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 // FinishCreateInstance runs only after SetHandle, because it runs the Java
                 // constructor on the instance this object now owns.
                 _members.InstanceMethods.FinishCreateInstance("()V", this, null);

@@ -220,8 +220,7 @@ namespace Com.Facebook.Ads
             static IntPtr n_WithFailOnCacheFailureEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
             {
                 global::Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdLoadConfigBuilder __this = global::Java.Lang.Object.GetObject<Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdLoadConfigBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                bool p0_ = p0;
-                return JNIEnv.ToLocalJniHandle (__this.WithFailOnCacheFailureEnabled (p0_));
+                return JNIEnv.ToLocalJniHandle (__this.WithFailOnCacheFailureEnabled (p0));
             }
 #pragma warning restore 0169
 
@@ -362,8 +361,7 @@ namespace Com.Facebook.Ads
             static IntPtr n_WithAppOrientation_I (IntPtr jnienv, IntPtr native__this, int p0)
             {
                 global::Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdShowConfigBuilder __this = global::Java.Lang.Object.GetObject<Com.Facebook.Ads.RewardedInterstitialAd.IRewardedInterstitialAdShowConfigBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-                int p0_ = p0;
-                return JNIEnv.ToLocalJniHandle (__this.WithAppOrientation (p0_));
+                return JNIEnv.ToLocalJniHandle (__this.WithAppOrientation (p0));
             }
 #pragma warning restore 0169
 
