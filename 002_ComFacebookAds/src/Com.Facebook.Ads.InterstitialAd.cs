@@ -389,7 +389,7 @@ namespace Com.Facebook.Ads {
 		}
 
 		/// <summary>
-		/// Java's boolean result from a managed override of `show` is returned unchanged.
+		/// The boolean result of a managed override of `show` is returned to Java unchanged.
 		/// </summary>
 		static bool n_Show (IntPtr jnienv, IntPtr native__this)
 		{

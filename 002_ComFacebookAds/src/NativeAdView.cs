@@ -181,8 +181,8 @@ namespace Com.Facebook.Ads
         {
             try
             {
-                // This overload takes styling attributes without a preset type and is the one not
-                // marked obsolete.
+                // This overload takes styling attributes without a preset type; like the two-argument
+                // Render, it is not marked obsolete.
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
                 __args[0] = new global::Java.Interop.JniArgumentValue((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object)context).Handle);
                 __args[1] = new global::Java.Interop.JniArgumentValue((nativeAd == null) ? IntPtr.Zero : ((global::Java.Lang.Object)nativeAd).Handle);

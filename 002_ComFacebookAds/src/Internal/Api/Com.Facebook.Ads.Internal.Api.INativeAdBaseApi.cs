@@ -1,7 +1,7 @@
 namespace Com.Facebook.Ads.Internal.Api;
 
 /// <summary>
-/// Binds the shared base contract for native ads; text, image and state getters here are nullable
+/// Binds the shared base contract for native ads; text and image getters here are nullable
 /// because the Java methods return object references.
 /// </summary>
 [global::Android.Runtime.Register ("com/facebook/ads/internal/api/NativeAdBaseApi", "", "Com.Facebook.Ads.Internal.Api.INativeAdBaseApiInvoker")]

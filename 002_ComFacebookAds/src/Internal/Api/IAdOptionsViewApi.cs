@@ -379,8 +379,7 @@ namespace Com.Facebook.Ads.Internal.Api {
 		public const int MediaViewRendererChildTypeBackgroundPlayback = 1;
 
 		/// <summary>
-		/// Zero selects the default renderer child type. A caller that leaves the int argument at
-		/// its default value therefore gets this type.
+		/// Zero selects the default renderer child type.
 		/// </summary>
 		[global::Android.Runtime.Register ("MEDIA_VIEW_RENDERER_CHILD_TYPE_DEFAULT")]
 		public const int MediaViewRendererChildTypeDefault = 0;

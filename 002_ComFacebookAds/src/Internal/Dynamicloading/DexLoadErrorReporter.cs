@@ -52,8 +52,8 @@ public class DexLoadErrorReporter : global::Java.Lang.Object {
 	[global::Android.Runtime.Register ("reportDexLoadingIssue", "(Landroid/content/Context;Ljava/lang/String;D)V", "")]
 	public static unsafe void ReportDexLoadingIssue (global::Android.Content.Context? context, string? error, double sampling)
 	{
-		// A null error still yields a JNI local reference call; the finally block releases
-		// whatever handle was created.
+		// A null error is passed as a Java null, with no local reference; the finally block
+		// releases the string's reference when there is one.
 		IntPtr native_error = global::Android.Runtime.JNIEnv.NewString (error);
 		try {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [3];

@@ -456,7 +456,7 @@ namespace Com.Facebook.Ads.Internal.Dynamicloading {
 		}
 
 		/// <summary>
-		/// The second parameter here is a string, where the other overload takes an AdSize. Both
+		/// The third parameter here is a string, where the other overload takes an AdSize. Both
 		/// strings are converted and released independently.
 		/// </summary>
 		public unsafe global::Com.Facebook.Ads.Internal.Api.IAdViewApi? CreateAdViewApi (global::Android.Content.Context? p0, string? p1, string? p2, global::Com.Facebook.Ads.Internal.Api.IAdViewParentApi? p3, global::Com.Facebook.Ads.AdView? p4)
