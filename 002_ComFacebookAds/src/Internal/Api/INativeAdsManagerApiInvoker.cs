@@ -278,9 +278,8 @@ namespace Com.Facebook.Ads.Internal.Api {
 		{
 			if (id_setExtraHints_Ljava_lang_String_ == IntPtr.Zero)
 				id_setExtraHints_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtraHints", "(Ljava/lang/String;)V");
-			// A new Java string is made as a local reference and deleted once the call returns. If
-			// CallVoidMethod throws, DeleteLocalRef is skipped, and the reference lives until the
-			// JNI frame ends.
+			// A new Java string is made as a local reference and deleted once the call ends,
+			// also when CallVoidMethod throws.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
